@@ -2,17 +2,17 @@ internal sealed class FrameHeader
 {
     public static FrameHeader FromDescriptor(Descriptor descriptor)
     {
-        return null;
+        return new FrameHeader(descriptor);
     }
 
     public static Descriptor CreateDescriptor(long timestamp, byte flags, int length)
     {
-        return null;
+        return new Descriptor(timestamp, flags, length);
     }
 
     public static Descriptor FromChunkSource(ChunkSource source)
     {
-        return null;
+        return CreateDescriptor(source.ReadInt64(), source.ReadByte(), source.ReadInt32());
     }
 
     /// <summary>
@@ -24,4 +24,12 @@ internal sealed class FrameHeader
     public readonly byte Flags;
     public readonly int Length;
     public readonly bool IsCompressed;
+
+    private FrameHeader(Descriptor descriptor)
+    {
+        Timestamp = descriptor.Timestamp;
+        Flags = descriptor.Flags;
+        Length = descriptor.Length;
+        IsCompressed = (Flags & 1) != 0;
+    }
 }
