@@ -1,3 +1,5 @@
+using System.IO;
+
 internal sealed class FrameHeader
 {
     public static FrameHeader FromDescriptor(Descriptor descriptor)
@@ -10,9 +12,9 @@ internal sealed class FrameHeader
         return new Descriptor(timestamp, flags, length);
     }
 
-    public static Descriptor FromChunkSource(ChunkSource source)
+    public static Descriptor ReadDescriptor(BinaryReader reader)
     {
-        return CreateDescriptor(source.ReadInt64(), source.ReadByte(), source.ReadInt32());
+        return CreateDescriptor(reader.ReadInt64(), reader.ReadByte(), reader.ReadInt32());
     }
 
     /// <summary>
